@@ -1,3 +1,5 @@
+using System;
+using MvvmSample.Web;
 using WcfEntitiesSample.Model;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
 
@@ -24,6 +26,32 @@ namespace MvvmSample.UnitTests
 
             // Assert
             Assert.IsTrue(result.Count > 0);
+        }
+
+        /// <summary>
+        /// Finds the product with the ID, and null for an ID that no product has.
+        /// </summary>
+        [TestMethod]
+        public void TestGetProductByID()
+        {
+            var service = new ProductsService();
+
+            Assert.AreEqual(2, service.GetProductByID(2).ProductID);
+            Assert.IsNull(service.GetProductByID(-1));
+        }
+
+        /// <summary>
+        /// The new name lasts for later calls.
+        /// </summary>
+        [TestMethod]
+        public void TestUpdateProductName()
+        {
+            var service = new ProductsService();
+            var name = Guid.NewGuid().ToString();
+
+            service.UpdateProductName(3, name);
+
+            Assert.AreEqual(name, service.GetProductByID(3).Name);
         }
     }
 }
