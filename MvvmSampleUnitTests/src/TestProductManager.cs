@@ -19,10 +19,10 @@ namespace MvvmSample.UnitTests
         public void TestGetProducts()
         {
             // Arrange
-            var protuctManager = new ProductManager();
+            var productManager = new ProductManager();
 
             // Act
-            var result = protuctManager.GetProducts();
+            var result = productManager.GetProducts();
 
             // Assert
             Assert.IsTrue(result.Count > 0);
