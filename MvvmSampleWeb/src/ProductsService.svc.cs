@@ -18,20 +18,17 @@ namespace MvvmSample.Web
 		{
 			// A new ProductManager is made for each call, so nothing is kept between requests or
 			// shared across calls.
-			ProductManager product = new ProductManager();
-			return product.GetProductById(id);
+			return new ProductManager().GetProductById(id);
 		}
 
 		public IList<WcfEntitiesSample.Model.Product> GetProducts()
 		{
-			ProductManager product = new ProductManager();
-			return product.GetProducts();
+			return new ProductManager().GetProducts();
 		}
 
 		public void UpdateProductName(int id, string name)
 		{
-			ProductManager product = new ProductManager();
-			product.UpdateProductName(id, name);
+			new ProductManager().UpdateProductName(id, name);
 		}
 		#endregion
 
